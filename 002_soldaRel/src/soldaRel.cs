@@ -30,21 +30,21 @@ namespace soldaRel
             // without baseline stamps.
             try
             {
-                NewsTime = WebRead.getString("http://203.0.113.10/galvatecTyb/admin/info.txt");
-                string tr = WebRead.getString("http://203.0.113.10/galvatecTyb/Market/showMarket.jsp");
-                string news = WebRead.getString("http://203.0.113.10/galvatecTyb/News/showNews.jsp");
-                string viewPoint = WebRead.getString("http://203.0.113.10/galvatecTyb/ViewPoint/showViewPoint.jsp");
+                NewsTime = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/info.txt");
+                string tr = WebRead.getString(Properties.Settings.Default.ServerUrl + "Market/showMarket.jsp");
+                string news = WebRead.getString(Properties.Settings.Default.ServerUrl + "News/showNews.jsp");
+                string viewPoint = WebRead.getString(Properties.Settings.Default.ServerUrl + "ViewPoint/showViewPoint.jsp");
                 FileHandle.WriteFile("info\\news\\time.bin", NewsTime);
                 FileHandle.WriteFile("info\\news\\market\\conn.bin", tr);
                 FileHandle.WriteFile("info\\news\\viewpoint\\conn.bin", viewPoint);
                 FileHandle.WriteFile("info\\news\\news\\conn.bin", news);
-                PicketTime = WebRead.getString("http://203.0.113.10/galvatecTyb/admin/ticket.txt");
+                PicketTime = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/ticket.txt");
                 FileHandle.WriteFile("info\\picket\\time.bin", PicketTime);
-                string cc = WebRead.getString("http://203.0.113.10/galvatecTyb/admin/showBuyInnerTicket.jsp");
+                string cc = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/showBuyInnerTicket.jsp");
                 FileHandle.WriteFile("info\\picket\\cc.bin", cc);
-                string ls = WebRead.getString("http://203.0.113.10/galvatecTyb/admin/showOutInnerTicket.jsp");
+                string ls = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/showOutInnerTicket.jsp");
                 FileHandle.WriteFile("info\\picket\\ls.bin", ls);
-                string nows = WebRead.getString("http://203.0.113.10/galvatecTyb/admin/InnerPicket/showNewTicket.jsp");
+                string nows = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/InnerPicket/showNewTicket.jsp");
                 FileHandle.WriteFile("info\\picket\\nows.bin", nows);
             }
             catch (Exception)
@@ -61,7 +61,7 @@ namespace soldaRel
         {
             try
             {
-                string thisNewsTime = WebRead.getString("http://203.0.113.10/galvatecTyb/admin/info.txt");
+                string thisNewsTime = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/info.txt");
                 FileHandle.WriteFile("info\\news\\time.bin", thisNewsTime);
                 // NewsTime was seeded in Load, so market, news and commentary are fetched again
                 // only when the server stamp differs from the last one seen.
@@ -70,15 +70,15 @@ namespace soldaRel
                     // The stamp is stored before the downloads. If any of them throws, the catch
                     // ends the program, so the new stamp is never compared again.
                     NewsTime = thisNewsTime;
-                    string tr = WebRead.getString("http://203.0.113.10/galvatecTyb/Market/showMarket.jsp");
-                    string news = WebRead.getString("http://203.0.113.10/galvatecTyb/News/showNews.jsp");
-                    string viewPoint = WebRead.getString("http://203.0.113.10/galvatecTyb/ViewPoint/showViewPoint.jsp");
+                    string tr = WebRead.getString(Properties.Settings.Default.ServerUrl + "Market/showMarket.jsp");
+                    string news = WebRead.getString(Properties.Settings.Default.ServerUrl + "News/showNews.jsp");
+                    string viewPoint = WebRead.getString(Properties.Settings.Default.ServerUrl + "ViewPoint/showViewPoint.jsp");
                     FileHandle.WriteFile("info\\news\\time.bin", NewsTime);
                     FileHandle.WriteFile("info\\news\\market\\conn.bin", tr);
                     FileHandle.WriteFile("info\\news\\viewpoint\\conn.bin", viewPoint);
                     FileHandle.WriteFile("info\\news\\news\\conn.bin", news);
                 }
-                string thisPicketTime = WebRead.getString("http://203.0.113.10/galvatecTyb/admin/ticket.txt");
+                string thisPicketTime = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/ticket.txt");
                 FileHandle.WriteFile("info\\picket\\time.bin", thisPicketTime);
                 // Ticket data is tracked on its own stamp. A change in the news stamp never
                 // refetches tickets, and the reverse holds too.
@@ -86,11 +86,11 @@ namespace soldaRel
                 {
                     PicketTime = thisPicketTime;
                     FileHandle.WriteFile("info\\picket\\time.bin", PicketTime);
-                    string cc = WebRead.getString("http://203.0.113.10/galvatecTyb/admin/showBuyInnerTicket.jsp");
+                    string cc = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/showBuyInnerTicket.jsp");
                     FileHandle.WriteFile("info\\picket\\cc.bin", cc);
-                    string ls = WebRead.getString("http://203.0.113.10/galvatecTyb/admin/showOutInnerTicket.jsp");
+                    string ls = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/showOutInnerTicket.jsp");
                     FileHandle.WriteFile("info\\picket\\ls.bin", ls);
-                    string nows = WebRead.getString("http://203.0.113.10/galvatecTyb/admin/InnerPicket/showNewTicket.jsp");
+                    string nows = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/InnerPicket/showNewTicket.jsp");
                     FileHandle.WriteFile("info\\picket\\nows.bin", nows);
 
                 }

@@ -1,0 +1,98 @@
+// 替身服务器（stand-in）：代替项目所连的外部服务器，只在本机 127.0.0.1 上运行。
+//  行情服务器：soldaRel 下载的八个地址（两个时间戳、三个资讯、三个内参），数据取自 data/ 下的纯文本文件，
+//     每行一条记录，每次请求时按 DESIGN.md 的格式（DES-CBC + Base64，以 | 分段）加密；
+//     时间戳是该组数据文件中最新的修改时间，所以改动数据文件后 soldaRel 下一次轮询即会重新下载。
+// 用法：mono ServerStub.exe 端口 [数据目录，默认 data]
+using System;
+using System.IO;
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
+
+class ServerStub
+{
+    static string dataDir;
+    static readonly string[] newsFiles = { "market.txt", "news.txt", "viewpoint.txt" };
+    static readonly string[] picketFiles = { "cc.txt", "ls.txt", "nows.txt" };
+
+    static void Main(string[] args)
+    {
+        dataDir = args.Length > 1 ? args[1] : "data";
+        HttpListener listener = new HttpListener();
+        listener.Prefixes.Add("http://127.0.0.1:" + args[0] + "/");
+        listener.Start();
+        Console.WriteLine("stand-in listening on http://127.0.0.1:" + args[0] + "/, data in " + Path.GetFullPath(dataDir));
+        while (true)
+        {
+            HttpListenerContext context = listener.GetContext();
+            try
+            {
+                Answer(context);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+                context.Response.StatusCode = 500;
+            }
+            context.Response.Close();
+        }
+    }
+
+    static void Answer(HttpListenerContext context)
+    {
+        string path = context.Request.Url.AbsolutePath;
+        string body;
+        switch (path)
+        {
+            case "/galvatecTyb/admin/info.txt": body = Stamp(newsFiles); break;
+            case "/galvatecTyb/admin/ticket.txt": body = Stamp(picketFiles); break;
+            case "/galvatecTyb/Market/showMarket.jsp": body = Feed("market.txt", ""); break;
+            case "/galvatecTyb/News/showNews.jsp": body = Feed("news.txt", ""); break;
+            case "/galvatecTyb/ViewPoint/showViewPoint.jsp": body = Feed("viewpoint.txt", ""); break;
+            // 内参记录之间以逗号相连
+            case "/galvatecTyb/admin/showBuyInnerTicket.jsp": body = Feed("cc.txt", ","); break;
+            case "/galvatecTyb/admin/showOutInnerTicket.jsp": body = Feed("ls.txt", ","); break;
+            case "/galvatecTyb/admin/InnerPicket/showNewTicket.jsp": body = Feed("nows.txt", ","); break;
+            default: context.Response.StatusCode = 404; return;
+        }
+        byte[] bytes = Encoding.UTF8.GetBytes(body);
+        context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+    }
+
+    static string Stamp(string[] files)
+    {
+        DateTime newest = DateTime.MinValue;
+        foreach (string file in files)
+        {
+            DateTime time = File.GetLastWriteTimeUtc(Path.Combine(dataDir, file));
+            if (time > newest)
+            {
+                newest = time;
+            }
+        }
+        return newest.ToString("yyyy-MM-dd HH:mm:ss.fffffff");
+    }
+
+    static string Feed(string file, string end)
+    {
+        StringBuilder body = new StringBuilder();
+        foreach (string line in File.ReadAllLines(Path.Combine(dataDir, file), Encoding.UTF8))
+        {
+            if (line.Trim().Length > 0)
+            {
+                body.Append(Encrypt(line + end)).Append('|');
+            }
+        }
+        return body.ToString();
+    }
+
+    static string Encrypt(string text)
+    {
+        using (DES des = DES.Create())
+        using (ICryptoTransform encryptor = des.CreateEncryptor(Encoding.ASCII.GetBytes("11111111"), Encoding.ASCII.GetBytes("12345678")))
+        {
+            byte[] plain = Encoding.UTF8.GetBytes(text);
+            return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
+        }
+    }
+}
