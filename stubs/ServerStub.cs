@@ -1,7 +1,9 @@
-// 替身服务器（stand-in）：代替项目所连的外部服务器，只在本机 127.0.0.1 上运行。
-//  行情服务器：soldaRel 下载的八个地址（两个时间戳、三个资讯、三个内参），数据取自 data/ 下的纯文本文件，
+// 替身服务器（stand-in）：代替项目所连的两台外部服务器，只在本机 127.0.0.1 上运行。
+//  1. 行情服务器：soldaRel 下载的八个地址（两个时间戳、三个资讯、三个内参），数据取自 data/ 下的纯文本文件，
 //     每行一条记录，每次请求时按 DESIGN.md 的格式（DES-CBC + Base64，以 | 分段）加密；
 //     时间戳是该组数据文件中最新的修改时间，所以改动数据文件后 soldaRel 下一次轮询即会重新下载。
+//  2. 短信网关：SMSUtil 以 GBK 表单 POST 到 /tx/；手机号或内容为空时答 -1，否则记录每条短信
+//     （打印并追加到工作目录的 sms.log），答 0:条数（ASCII）。
 // 用法：mono ServerStub.exe 端口 [数据目录，默认 data]
 using System;
 using System.IO;
@@ -53,9 +55,10 @@ class ServerStub
             case "/galvatecTyb/admin/showBuyInnerTicket.jsp": body = Feed("cc.txt", ","); break;
             case "/galvatecTyb/admin/showOutInnerTicket.jsp": body = Feed("ls.txt", ","); break;
             case "/galvatecTyb/admin/InnerPicket/showNewTicket.jsp": body = Feed("nows.txt", ","); break;
+            case "/tx/": body = Sms(context.Request); break;
             default: context.Response.StatusCode = 404; return;
         }
-        byte[] bytes = Encoding.UTF8.GetBytes(body);
+        byte[] bytes = (path == "/tx/" ? Encoding.ASCII : Encoding.UTF8).GetBytes(body);
         context.Response.OutputStream.Write(bytes, 0, bytes.Length);
     }
 
@@ -94,5 +97,34 @@ class ServerStub
             byte[] plain = Encoding.UTF8.GetBytes(text);
             return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
         }
+    }
+
+    static string Sms(HttpListenerRequest request)
+    {
+        string form = new StreamReader(request.InputStream, Encoding.GetEncoding("GBK")).ReadToEnd();
+        string mobile = "", content = "";
+        foreach (string field in form.Split('&'))
+        {
+            if (field.StartsWith("mobile="))
+            {
+                mobile = field.Substring(7);
+            }
+            else if (field.StartsWith("content="))
+            {
+                content = field.Substring(8);
+            }
+        }
+        if (mobile.Length == 0 || content.Length == 0)
+        {
+            return "-1";
+        }
+        string[] mobiles = mobile.Split(',');
+        foreach (string one in mobiles)
+        {
+            string line = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + one + " " + content;
+            Console.WriteLine("sms: " + line);
+            File.AppendAllText("sms.log", line + Environment.NewLine);
+        }
+        return "0:" + mobiles.Length;
     }
 }

@@ -8,7 +8,7 @@ namespace cyroVan
 {
     class SMSUtil
     {
-        private static string baseUrl = "http://http.c123.com/tx/";
+        private static string baseUrl = System.Configuration.ConfigurationManager.AppSettings["smsUrl"] ?? "http://http.c123.com/tx/";
         public static string sendMsg(string content,ArrayList mobile)
         {
             StringBuilder param = new StringBuilder();

@@ -156,7 +156,6 @@ namespace cyroVan
             this.panel.Name = "panel";
             this.panel.Size = new System.Drawing.Size(737, 29);
             this.panel.TabIndex = 0;
-            this.panel.Click += new System.EventHandler(this.panel_Click);
             // 
             // twelve_panel
             // 
@@ -275,6 +274,7 @@ namespace cyroVan
             this.eight_panel.Size = new System.Drawing.Size(58, 24);
             this.eight_panel.TabIndex = 12;
             this.eight_panel.MouseLeave += new System.EventHandler(this.eight_panel_MouseLeave);
+            this.eight_panel.Click += new System.EventHandler(this.panel_Click);
             this.eight_panel.MouseEnter += new System.EventHandler(this.eight_panel_MouseEnter);
             // 
             // eight

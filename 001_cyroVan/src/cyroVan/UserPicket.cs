@@ -823,8 +823,8 @@ namespace cyroVan
         }
 
         /// <summary>
-        /// This handler is wired only to the eight label. Clicks on the area of eight_panel outside
-        /// the label reach no handler of its own.
+        /// This handler is wired to the eight label. Clicks on the area of eight_panel outside the
+        /// label reach panel_Click, which opens the same tab.
         /// </summary>
         private void eight_Click(object sender, EventArgs e)
         {
