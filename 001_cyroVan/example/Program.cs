@@ -31,7 +31,7 @@ namespace cyroVanExample
                 Application.Run(form);
                 return 0;
             }
-            if (command == "sms" && args.Length > 2)
+            if (command == "sms" && args.Length > 1)
             {
                 ArrayList mobile = new ArrayList();
                 for (int i = 2; i < args.Length; i++)
@@ -43,7 +43,7 @@ namespace cyroVanExample
             }
             if (args.Length != 2)
             {
-                Console.WriteLine("usage: cyroVanExample picket | learn | market FILE | skill FILE | real FILE | user FILE | info FILE | his FILE | now FILE | sms CONTENT MOBILE...");
+                Console.WriteLine("usage: cyroVanExample picket | learn | market FILE | skill FILE | real FILE | user FILE | info FILE | his FILE | now FILE | sms CONTENT [MOBILE...]");
                 return 2;
             }
             string text = File.ReadAllText(args[1]);
