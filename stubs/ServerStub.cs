@@ -2,7 +2,7 @@
 //  1. 行情服务器：soldaRel 下载的八个地址（两个时间戳、三个资讯、三个内参），数据取自 data/ 下的纯文本文件，
 //     每行一条记录，每次请求时按解码器的格式加密（用解码器的 DES 密钥和 IV 做 DES-CBC，再 Base64，各段以 | 连接）；
 //     时间戳是该组数据文件中最新的修改时间，所以改动数据文件后 soldaRel 下一次轮询即会重新下载。
-//  2. 短信网关：SMSUtil 以 GBK 表单 POST 到 /tx/；手机号或内容为空时答 -1，否则记录每条短信
+//  2. 短信网关：SMSUtil 以 GBK 表单（内容按 GBK 做 URL 编码）POST 到 /tx/；手机号或内容为空时答 -1，否则记录每条短信
 //     （打印并追加到工作目录的 sms.log），答 0:条数（ASCII）。
 // 用法：mono ServerStub.exe 端口 [数据目录，默认 data]
 using System;
@@ -10,6 +10,7 @@ using System.IO;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
+using System.Web;
 
 class ServerStub
 {
@@ -111,7 +112,7 @@ class ServerStub
             }
             else if (field.StartsWith("content="))
             {
-                content = field.Substring(8);
+                content = HttpUtility.UrlDecode(field.Substring(8), Encoding.GetEncoding("GBK"));
             }
         }
         if (mobile.Length == 0 || content.Length == 0)

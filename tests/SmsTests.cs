@@ -1,6 +1,9 @@
 using System;
 using System.Collections;
+using System.Collections.Specialized;
 using System.Reflection;
+using System.Text;
+using System.Web;
 using Xunit;
 
 namespace cyroVan.Tests
@@ -16,11 +19,14 @@ namespace cyroVan.Tests
             {
                 typeof(SMSUtil).GetField("baseUrl", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "http://127.0.0.1:" + port + "/tx/");
 
-                string answer = SMSUtil.sendMsg("明日开盘提醒", new ArrayList { "13800000000", "13900000000" });
+                string answer = SMSUtil.sendMsg("明日开盘 A&B=1+2%", new ArrayList { "13800000000", "13900000000" });
 
                 Assert.Equal("0:2", answer);
                 Assert.StartsWith("/tx/?", posted);
-                Assert.EndsWith("&mobile=13800000000,13900000000&content=明日开盘提醒", posted);
+                NameValueCollection form = HttpUtility.ParseQueryString(posted.Substring(5), Encoding.GetEncoding("GBK"));
+                Assert.Equal(new[] { "uid", "pwd", "mobile", "content" }, form.AllKeys);
+                Assert.Equal("13800000000,13900000000", form["mobile"]);
+                Assert.Equal("明日开盘 A&B=1+2%", form["content"]);
             }
 
             Assert.Equal("", SMSUtil.sendMsg("明日开盘提醒", new ArrayList { "13800000000" }));

@@ -3,6 +3,7 @@ using System.Collections;
 using System.IO;
 using System.Net;
 using System.Text;
+using System.Web;
 
 namespace cyroVan
 {
@@ -26,7 +27,7 @@ namespace cyroVan
                     param.Append(mobile[i]);
                 }
             }
-            param.Append("&content=" + content);
+            param.Append("&content=" + HttpUtility.UrlEncode(content, Encoding.GetEncoding("GBK")));
             byte[] bytes = Encoding.GetEncoding("GBK").GetBytes(param.ToString());
             Console.Write(bytes.ToString());
             HttpWebRequest webRequest;
@@ -39,10 +40,11 @@ namespace cyroVan
                 webRequest.Method = "POST";
                 webRequest.ContentType = "application/x-www-form-urlencoded";
                 webRequest.ContentLength = bytes.Length;
-                Stream outStream = webRequest.GetRequestStream();
-                //发送信息
-                outStream.Write(bytes, 0, bytes.Length);
-                outStream.Close();
+                using (Stream outStream = webRequest.GetRequestStream())
+                {
+                    //发送信息
+                    outStream.Write(bytes, 0, bytes.Length);
+                }
             }
             catch (Exception ex)
             {
@@ -52,11 +54,11 @@ namespace cyroVan
             //获取返回值
             try
             {
-                webResponse = (HttpWebResponse)webRequest.GetResponse();
-                StreamReader sReader = new StreamReader(webResponse.GetResponseStream(), Encoding.ASCII);
-                result = sReader.ReadToEnd();
-                sReader.Close();
-                webResponse.Close();
+                using (webResponse = (HttpWebResponse)webRequest.GetResponse())
+                using (StreamReader sReader = new StreamReader(webResponse.GetResponseStream(), Encoding.ASCII))
+                {
+                    result = sReader.ReadToEnd();
+                }
             }
             catch (Exception)
             {
