@@ -39,13 +39,13 @@ namespace soldaRel
                 FileHandle.WriteFile("info\\news\\viewpoint\\conn.bin", viewPoint);
                 FileHandle.WriteFile("info\\news\\news\\conn.bin", news);
                 PicketTime = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/ticket.txt");
-                FileHandle.WriteFile("info\\picket\\time.bin", PicketTime);
                 string cc = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/showBuyInnerTicket.jsp");
                 FileHandle.WriteFile("info\\picket\\cc.bin", cc);
                 string ls = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/showOutInnerTicket.jsp");
                 FileHandle.WriteFile("info\\picket\\ls.bin", ls);
                 string nows = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/InnerPicket/showNewTicket.jsp");
                 FileHandle.WriteFile("info\\picket\\nows.bin", nows);
+                FileHandle.WriteFile("info\\picket\\time.bin", PicketTime);
             }
             catch (Exception)
             {
@@ -62,13 +62,12 @@ namespace soldaRel
             try
             {
                 string thisNewsTime = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/info.txt");
-                FileHandle.WriteFile("info\\news\\time.bin", thisNewsTime);
                 // NewsTime was seeded in Load, so market, news and commentary are fetched again
                 // only when the server stamp differs from the last one seen.
                 if (!thisNewsTime.Equals(NewsTime))
                 {
-                    // The stamp is stored before the downloads. If any of them throws, the catch
-                    // ends the program, so the new stamp is never compared again.
+                    // NewsTime takes the stamp before the downloads; time.bin gets it only after them.
+                    // If any of them throws, the catch ends the program and time.bin keeps the old one.
                     NewsTime = thisNewsTime;
                     string tr = WebRead.getString(Properties.Settings.Default.ServerUrl + "Market/showMarket.jsp");
                     string news = WebRead.getString(Properties.Settings.Default.ServerUrl + "News/showNews.jsp");
@@ -78,14 +77,13 @@ namespace soldaRel
                     FileHandle.WriteFile("info\\news\\viewpoint\\conn.bin", viewPoint);
                     FileHandle.WriteFile("info\\news\\news\\conn.bin", news);
                 }
+                FileHandle.WriteFile("info\\news\\time.bin", thisNewsTime);
                 string thisPicketTime = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/ticket.txt");
-                FileHandle.WriteFile("info\\picket\\time.bin", thisPicketTime);
                 // Ticket data is tracked on its own stamp. A change in the news stamp never
                 // refetches tickets, and the reverse holds too.
                 if (!thisPicketTime.Equals(PicketTime))
                 {
                     PicketTime = thisPicketTime;
-                    FileHandle.WriteFile("info\\picket\\time.bin", PicketTime);
                     string cc = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/showBuyInnerTicket.jsp");
                     FileHandle.WriteFile("info\\picket\\cc.bin", cc);
                     string ls = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/showOutInnerTicket.jsp");
@@ -94,6 +92,7 @@ namespace soldaRel
                     FileHandle.WriteFile("info\\picket\\nows.bin", nows);
 
                 }
+                FileHandle.WriteFile("info\\picket\\time.bin", thisPicketTime);
             }
             catch (Exception)
             {
