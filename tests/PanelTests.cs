@@ -12,7 +12,7 @@ namespace cyroVan.Tests
     /// </summary>
     public class PanelTests
     {
-        static readonly string[] picketTabs = { "one", "two", "three", "four", "five", "six", "seven", "eight", "nice", "ten", "eleven", "twelve" };
+        static readonly string[] picketTabs = { "one", "two", "three", "four", "five", "six", "seven", "eight", "nine", "ten", "eleven", "twelve" };
         static readonly string[] learnTabs = { "one", "two", "three", "four", "five", "six", "seven" };
 
         static void Raise(Control host, string name, string handler)

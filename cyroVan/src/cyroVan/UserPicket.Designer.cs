@@ -40,8 +40,8 @@ namespace cyroVan
             this.eleven = new System.Windows.Forms.Label();
             this.ten_panel = new System.Windows.Forms.Panel();
             this.ten = new System.Windows.Forms.Label();
-            this.nice_panel = new System.Windows.Forms.Panel();
-            this.nice = new System.Windows.Forms.Label();
+            this.nine_panel = new System.Windows.Forms.Panel();
+            this.nine = new System.Windows.Forms.Label();
             this.eight_panel = new System.Windows.Forms.Panel();
             this.eight = new System.Windows.Forms.Label();
             this.seven_panel = new System.Windows.Forms.Panel();
@@ -66,7 +66,7 @@ namespace cyroVan
             this.twelve_panel.SuspendLayout();
             this.eleven_panel.SuspendLayout();
             this.ten_panel.SuspendLayout();
-            this.nice_panel.SuspendLayout();
+            this.nine_panel.SuspendLayout();
             this.eight_panel.SuspendLayout();
             this.seven_panel.SuspendLayout();
             this.six_panel.SuspendLayout();
@@ -143,7 +143,7 @@ namespace cyroVan
             this.panel.Controls.Add(this.twelve_panel);
             this.panel.Controls.Add(this.eleven_panel);
             this.panel.Controls.Add(this.ten_panel);
-            this.panel.Controls.Add(this.nice_panel);
+            this.panel.Controls.Add(this.nine_panel);
             this.panel.Controls.Add(this.eight_panel);
             this.panel.Controls.Add(this.seven_panel);
             this.panel.Controls.Add(this.six_panel);
@@ -238,32 +238,32 @@ namespace cyroVan
             this.ten.Click += new System.EventHandler(this.ten_Click);
             this.ten.MouseEnter += new System.EventHandler(this.ten_MouseEnter);
             // 
-            // nice_panel
+            // nine_panel
             // 
-            this.nice_panel.BackColor = System.Drawing.Color.Transparent;
-            this.nice_panel.Controls.Add(this.nice);
-            this.nice_panel.Location = new System.Drawing.Point(492, 5);
-            this.nice_panel.Name = "nice_panel";
-            this.nice_panel.Size = new System.Drawing.Size(58, 24);
-            this.nice_panel.TabIndex = 13;
-            this.nice_panel.MouseLeave += new System.EventHandler(this.nice_panel_MouseLeave);
-            this.nice_panel.Click += new System.EventHandler(this.nice_panel_Click);
-            this.nice_panel.MouseEnter += new System.EventHandler(this.nice_panel_MouseEnter);
+            this.nine_panel.BackColor = System.Drawing.Color.Transparent;
+            this.nine_panel.Controls.Add(this.nine);
+            this.nine_panel.Location = new System.Drawing.Point(492, 5);
+            this.nine_panel.Name = "nine_panel";
+            this.nine_panel.Size = new System.Drawing.Size(58, 24);
+            this.nine_panel.TabIndex = 13;
+            this.nine_panel.MouseLeave += new System.EventHandler(this.nine_panel_MouseLeave);
+            this.nine_panel.Click += new System.EventHandler(this.nine_panel_Click);
+            this.nine_panel.MouseEnter += new System.EventHandler(this.nine_panel_MouseEnter);
             // 
-            // nice
+            // nine
             // 
-            this.nice.BackColor = System.Drawing.Color.Transparent;
-            this.nice.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.nice.ForeColor = System.Drawing.Color.Yellow;
-            this.nice.Location = new System.Drawing.Point(2, 6);
-            this.nice.Name = "nice";
-            this.nice.Size = new System.Drawing.Size(53, 12);
-            this.nice.TabIndex = 0;
-            this.nice.Text = "综合判断";
-            this.nice.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.nice.MouseLeave += new System.EventHandler(this.nice_MouseLeave);
-            this.nice.Click += new System.EventHandler(this.nice_Click);
-            this.nice.MouseEnter += new System.EventHandler(this.nice_MouseEnter);
+            this.nine.BackColor = System.Drawing.Color.Transparent;
+            this.nine.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.nine.ForeColor = System.Drawing.Color.Yellow;
+            this.nine.Location = new System.Drawing.Point(2, 6);
+            this.nine.Name = "nine";
+            this.nine.Size = new System.Drawing.Size(53, 12);
+            this.nine.TabIndex = 0;
+            this.nine.Text = "综合判断";
+            this.nine.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.nine.MouseLeave += new System.EventHandler(this.nine_MouseLeave);
+            this.nine.Click += new System.EventHandler(this.nine_Click);
+            this.nine.MouseEnter += new System.EventHandler(this.nine_MouseEnter);
             // 
             // eight_panel
             // 
@@ -274,7 +274,7 @@ namespace cyroVan
             this.eight_panel.Size = new System.Drawing.Size(58, 24);
             this.eight_panel.TabIndex = 12;
             this.eight_panel.MouseLeave += new System.EventHandler(this.eight_panel_MouseLeave);
-            this.eight_panel.Click += new System.EventHandler(this.panel_Click);
+            this.eight_panel.Click += new System.EventHandler(this.eight_panel_Click);
             this.eight_panel.MouseEnter += new System.EventHandler(this.eight_panel_MouseEnter);
             // 
             // eight
@@ -514,7 +514,7 @@ namespace cyroVan
             this.twelve_panel.ResumeLayout(false);
             this.eleven_panel.ResumeLayout(false);
             this.ten_panel.ResumeLayout(false);
-            this.nice_panel.ResumeLayout(false);
+            this.nine_panel.ResumeLayout(false);
             this.eight_panel.ResumeLayout(false);
             this.seven_panel.ResumeLayout(false);
             this.six_panel.ResumeLayout(false);
@@ -554,8 +554,8 @@ namespace cyroVan
         private System.Windows.Forms.Label eleven;
         private System.Windows.Forms.Panel ten_panel;
         private System.Windows.Forms.Label ten;
-        private System.Windows.Forms.Panel nice_panel;
-        private System.Windows.Forms.Label nice;
+        private System.Windows.Forms.Panel nine_panel;
+        private System.Windows.Forms.Label nine;
         private System.Windows.Forms.Panel eight_panel;
         private System.Windows.Forms.Label eight;
         private System.Windows.Forms.Panel twelve_panel;

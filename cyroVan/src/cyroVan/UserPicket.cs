@@ -8,7 +8,7 @@ namespace cyroVan
     public partial class UserPicket : UserControl
     {
         /// <summary>
-        /// The selected tab, numbered 1 to 12 in the order one … twelve, with "nice" as 9.
+        /// The selected tab, numbered 1 to 12 in the order one … twelve.
         /// setValue, ExeClick and every hover handler read it. Any other number matches no branch,
         /// so nothing is highlighted or loaded.
         /// </summary>
@@ -27,7 +27,7 @@ namespace cyroVan
         private String six_url = "";
         private String seven_url = "";
         private String eight_url = "";
-        private String nice_url = "";
+        private String nine_url = "";
         private String ten_url = "";
         private String eleven_url = "";
         private String twelve_url = "";
@@ -50,7 +50,7 @@ namespace cyroVan
             six.Text = "价值分析";
             seven.Text = "百家点评";
             eight.Text = "公司大事";
-            nice.Text = "股东研究";
+            nine.Text = "股东研究";
             ten.Text = "经营分析";
             eleven.Text = "分红融资";
             twelve.Text = "关联个股";
@@ -66,7 +66,7 @@ namespace cyroVan
             six_url = "http://basic.10jqka.com.cn/" + this.code + "/jzfx.html";
             seven_url = "http://basic.10jqka.com.cn/" + this.code + "/bjdp.html";
             eight_url = "http://basic.10jqka.com.cn/" + this.code + "/gsds.html";
-            nice_url = "http://basic.10jqka.com.cn/" + this.code + "/gdyj.html";
+            nine_url = "http://basic.10jqka.com.cn/" + this.code + "/gdyj.html";
             ten_url = "http://basic.10jqka.com.cn/" + this.code + "/jyfx.html";
             eleven_url = "http://basic.10jqka.com.cn/" + this.code + "/fhrz.html";
             twelve_url = "http://basic.10jqka.com.cn/" + this.code + "/glgg.html";
@@ -87,7 +87,7 @@ namespace cyroVan
             this.six.ForeColor = Color.White;
             this.seven.ForeColor = Color.White;
             this.eight.ForeColor = Color.White;
-            this.nice.ForeColor = Color.White;
+            this.nine.ForeColor = Color.White;
             this.ten.ForeColor = Color.White;
             this.eleven.ForeColor = Color.White;
             this.twelve.ForeColor = Color.White;
@@ -154,8 +154,8 @@ namespace cyroVan
             else if (this.value == 9)
             {
                 this.setNull();
-                this.nice.ForeColor = Color.Yellow;
-                this.nice_panel.BackgroundImage = global::cyroVan.Properties.Resources.click; ;
+                this.nine.ForeColor = Color.Yellow;
+                this.nine_panel.BackgroundImage = global::cyroVan.Properties.Resources.click; ;
             }
             else if (this.value == 10)
             {
@@ -191,7 +191,7 @@ namespace cyroVan
             this.six_panel.BackgroundImage = null;
             this.seven_panel.BackgroundImage = null;
             this.eight_panel.BackgroundImage = null;
-            this.nice_panel.BackgroundImage = null;
+            this.nine_panel.BackgroundImage = null;
             this.ten_panel.BackgroundImage = null;
             this.eleven_panel.BackgroundImage = null;
             this.twelve_panel.BackgroundImage = null;
@@ -203,7 +203,7 @@ namespace cyroVan
             this.six.ForeColor = Color.White;
             this.seven.ForeColor = Color.White;
             this.eight.ForeColor = Color.White;
-            this.nice.ForeColor = Color.White;
+            this.nine.ForeColor = Color.White;
             this.ten.ForeColor = Color.White;
             this.eleven.ForeColor = Color.White;
             this.twelve.ForeColor = Color.White;
@@ -677,7 +677,7 @@ namespace cyroVan
             six_url = "http://basic.10jqka.com.cn/" + this.code + "/jzfx.html";
             seven_url = "http://basic.10jqka.com.cn/" + this.code + "/bjdp.html";
             eight_url = "http://basic.10jqka.com.cn/" + this.code + "/gsds.html";
-            nice_url = "http://basic.10jqka.com.cn/" + this.code + "/gdyj.html";
+            nine_url = "http://basic.10jqka.com.cn/" + this.code + "/gdyj.html";
             ten_url = "http://basic.10jqka.com.cn/" + this.code + "/jyfx.html";
             eleven_url = "http://basic.10jqka.com.cn/" + this.code + "/fhrz.html";
             twelve_url = "http://basic.10jqka.com.cn/" + this.code + "/glgg.html";
@@ -745,7 +745,7 @@ namespace cyroVan
             }
             else if (this.value == 9)
             {
-                this.setUrl(nice_url);
+                this.setUrl(nine_url);
                 this.value = 9;
                 this.setValue();
             }
@@ -824,7 +824,7 @@ namespace cyroVan
 
         /// <summary>
         /// This handler is wired to the eight label. Clicks on the area of eight_panel outside the
-        /// label reach panel_Click, which opens the same tab.
+        /// label reach eight_panel_Click, which opens the same tab.
         /// </summary>
         private void eight_Click(object sender, EventArgs e)
         {
@@ -833,67 +833,67 @@ namespace cyroVan
             this.setValue();
         }
 
-        private void panel_Click(object sender, EventArgs e)
+        private void eight_panel_Click(object sender, EventArgs e)
         {
             this.setUrl(eight_url);
             this.value = 8;
             this.setValue();
         }
 
-        private void nice_MouseEnter(object sender, EventArgs e)
+        private void nine_MouseEnter(object sender, EventArgs e)
         {
             if (this.value == 9)
             {
             }
             else
             {
-                this.nice_panel.BackgroundImage = global::cyroVan.Properties.Resources.size_style;
+                this.nine_panel.BackgroundImage = global::cyroVan.Properties.Resources.size_style;
             }
         }
 
-        private void nice_MouseLeave(object sender, EventArgs e)
+        private void nine_MouseLeave(object sender, EventArgs e)
         {
             if (this.value == 9)
             {
             }
             else
             {
-                this.nice_panel.BackgroundImage = null;
+                this.nine_panel.BackgroundImage = null;
             }
         }
 
-        private void nice_panel_MouseEnter(object sender, EventArgs e)
+        private void nine_panel_MouseEnter(object sender, EventArgs e)
         {
             if (this.value == 9)
             {
             }
             else
             {
-                this.nice_panel.BackgroundImage = global::cyroVan.Properties.Resources.size_style;
+                this.nine_panel.BackgroundImage = global::cyroVan.Properties.Resources.size_style;
             }
         }
 
-        private void nice_panel_MouseLeave(object sender, EventArgs e)
+        private void nine_panel_MouseLeave(object sender, EventArgs e)
         {
             if (this.value == 9)
             {
             }
             else
             {
-                this.nice_panel.BackgroundImage = null;
+                this.nine_panel.BackgroundImage = null;
             }
         }
 
-        private void nice_panel_Click(object sender, EventArgs e)
+        private void nine_panel_Click(object sender, EventArgs e)
         {
-            this.setUrl(nice_url);
+            this.setUrl(nine_url);
             this.value = 9;
             this.setValue();
         }
 
-        private void nice_Click(object sender, EventArgs e)
+        private void nine_Click(object sender, EventArgs e)
         {
-            this.setUrl(nice_url);
+            this.setUrl(nine_url);
             this.value = 9;
             this.setValue();
         }
