@@ -46,9 +46,8 @@ namespace cyroVan
                     outStream.Write(bytes, 0, bytes.Length);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string exception = ex.ToString();
                 return result;
             }
             //获取返回值

@@ -37,7 +37,7 @@ namespace cyroVan
             // This must run after InitializeComponent, because the text box does not exist before
             // then. It picks up the text box's initial designer text, so the first page opens for
             // that code before the user types anything.
-            code = stockcode.Text.ToString();
+            code = stockcode.Text;
 
 
             // These captions replace the placeholder text that the designer gives every label.
@@ -143,37 +143,37 @@ namespace cyroVan
             {
                 this.setNull();
                 this.seven.ForeColor = Color.Yellow;
-                this.seven_panel.BackgroundImage = global::cyroVan.Properties.Resources.click; ;
+                this.seven_panel.BackgroundImage = global::cyroVan.Properties.Resources.click;
             }
             else if (this.value == 8)
             {
                 this.setNull();
                 this.eight.ForeColor = Color.Yellow;
-                this.eight_panel.BackgroundImage = global::cyroVan.Properties.Resources.click; ;
+                this.eight_panel.BackgroundImage = global::cyroVan.Properties.Resources.click;
             }
             else if (this.value == 9)
             {
                 this.setNull();
                 this.nine.ForeColor = Color.Yellow;
-                this.nine_panel.BackgroundImage = global::cyroVan.Properties.Resources.click; ;
+                this.nine_panel.BackgroundImage = global::cyroVan.Properties.Resources.click;
             }
             else if (this.value == 10)
             {
                 this.setNull();
                 this.ten.ForeColor = Color.Yellow;
-                this.ten_panel.BackgroundImage = global::cyroVan.Properties.Resources.click; ;
+                this.ten_panel.BackgroundImage = global::cyroVan.Properties.Resources.click;
             }
             else if (this.value == 11)
             {
                 this.setNull();
                 this.eleven.ForeColor = Color.Yellow;
-                this.eleven_panel.BackgroundImage = global::cyroVan.Properties.Resources.click; ;
+                this.eleven_panel.BackgroundImage = global::cyroVan.Properties.Resources.click;
             }
             else if (this.value == 12)
             {
                 this.setNull();
                 this.twelve.ForeColor = Color.Yellow;
-                this.twelve_panel.BackgroundImage = global::cyroVan.Properties.Resources.click; ;
+                this.twelve_panel.BackgroundImage = global::cyroVan.Properties.Resources.click;
             }
         }
         /// <summary>

@@ -37,8 +37,7 @@ namespace ZaldeLix.Model
                         crStream.Write(encryptedBytes, 0, encryptedBytes.Length);
                         crStream.FlushFinalBlock();
                     }
-                    string tempstr = Encoding.UTF8.GetString(mStream.ToArray());
-                    return tempstr;
+                    return Encoding.UTF8.GetString(mStream.ToArray());
                 }
                 catch
                 {
