@@ -31,11 +31,11 @@ namespace soldaRel
             try
             {
                 NewsTime = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/info.txt");
-                string tr = WebRead.getString(Properties.Settings.Default.ServerUrl + "Market/showMarket.jsp");
+                string market = WebRead.getString(Properties.Settings.Default.ServerUrl + "Market/showMarket.jsp");
                 string news = WebRead.getString(Properties.Settings.Default.ServerUrl + "News/showNews.jsp");
                 string viewPoint = WebRead.getString(Properties.Settings.Default.ServerUrl + "ViewPoint/showViewPoint.jsp");
                 FileHandle.WriteFile("info\\news\\time.bin", NewsTime);
-                FileHandle.WriteFile("info\\news\\market\\conn.bin", tr);
+                FileHandle.WriteFile("info\\news\\market\\conn.bin", market);
                 FileHandle.WriteFile("info\\news\\viewpoint\\conn.bin", viewPoint);
                 FileHandle.WriteFile("info\\news\\news\\conn.bin", news);
                 PicketTime = WebRead.getString(Properties.Settings.Default.ServerUrl + "admin/ticket.txt");
@@ -69,11 +69,11 @@ namespace soldaRel
                     // NewsTime takes the stamp before the downloads; time.bin gets it only after them.
                     // If any of them throws, the catch ends the program and time.bin keeps the old one.
                     NewsTime = thisNewsTime;
-                    string tr = WebRead.getString(Properties.Settings.Default.ServerUrl + "Market/showMarket.jsp");
+                    string market = WebRead.getString(Properties.Settings.Default.ServerUrl + "Market/showMarket.jsp");
                     string news = WebRead.getString(Properties.Settings.Default.ServerUrl + "News/showNews.jsp");
                     string viewPoint = WebRead.getString(Properties.Settings.Default.ServerUrl + "ViewPoint/showViewPoint.jsp");
                     FileHandle.WriteFile("info\\news\\time.bin", NewsTime);
-                    FileHandle.WriteFile("info\\news\\market\\conn.bin", tr);
+                    FileHandle.WriteFile("info\\news\\market\\conn.bin", market);
                     FileHandle.WriteFile("info\\news\\viewpoint\\conn.bin", viewPoint);
                     FileHandle.WriteFile("info\\news\\news\\conn.bin", news);
                 }

@@ -397,7 +397,7 @@ namespace cyroVan
             this.three.Text = "综合判断";
             this.three.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.three.MouseLeave += new System.EventHandler(this.three_MouseLeave);
-            this.three.Click += new System.EventHandler(this.three_Click_1);
+            this.three.Click += new System.EventHandler(this.three_Click);
             this.three.MouseEnter += new System.EventHandler(this.three_MouseEnter);
             // 
             // two_panel
@@ -423,9 +423,9 @@ namespace cyroVan
             this.two.TabIndex = 0;
             this.two.Text = "综合判断";
             this.two.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.two.MouseLeave += new System.EventHandler(this.two_MouseLeave_1);
-            this.two.Click += new System.EventHandler(this.two_Click_1);
-            this.two.MouseEnter += new System.EventHandler(this.two_MouseEnter_1);
+            this.two.MouseLeave += new System.EventHandler(this.two_MouseLeave);
+            this.two.Click += new System.EventHandler(this.two_Click);
+            this.two.MouseEnter += new System.EventHandler(this.two_MouseEnter);
             // 
             // four_panel
             // 

@@ -314,7 +314,7 @@ namespace cyroVan
             }
         }
 
-        private void two_MouseEnter_1(object sender, EventArgs e)
+        private void two_MouseEnter(object sender, EventArgs e)
         {
             if (this.value == 2)
             {
@@ -325,7 +325,7 @@ namespace cyroVan
             }
         }
 
-        private void two_MouseLeave_1(object sender, EventArgs e)
+        private void two_MouseLeave(object sender, EventArgs e)
         {
             if (this.value == 2)
             {
@@ -344,7 +344,7 @@ namespace cyroVan
             this.setValue();
         }
 
-        private void two_Click_1(object sender, EventArgs e)
+        private void two_Click(object sender, EventArgs e)
         {
             this.setUrl(two_url);
             this.two.ForeColor = Color.Yellow;
@@ -400,7 +400,7 @@ namespace cyroVan
         /// There is no ForeColor line here. setValue alone paints the selection, which gives the
         /// same result as tabs one and two.
         /// </summary>
-        private void three_Click_1(object sender, EventArgs e)
+        private void three_Click(object sender, EventArgs e)
         {
             this.setUrl(three_url);
             this.value = 3;
